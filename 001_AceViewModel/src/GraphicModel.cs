@@ -12,7 +12,6 @@ using Ace.ProductSDK;
 using RMUtility.ViewModel;
 using RMUtility.Collections;
 using RMUtility;
-using RMUtility.Native;
 
 namespace Ace.ViewModel
 {

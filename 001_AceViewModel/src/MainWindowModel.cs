@@ -212,14 +212,15 @@ namespace Ace.ViewModel
         #region Methods
         /// <summary>
         /// Rebuilds Projects from the graphic manager's list and reuses the models already present,
-        /// matching FullPath to Name without regard to case, so existing rows keep their state.
+        /// matching FullPath to the project's Filename without regard to case, so existing rows keep
+        /// their state.
         /// </summary>
         protected override void DoRefresh()
         {
             List<ProjectModel> projects = new List<ProjectModel>();
             foreach (var project in ApplicationState.GraphicManager.Projects)
             {
-                var model = Projects.FirstOrDefault(x => string.Equals(x.FullPath, project.Name, StringComparison.CurrentCultureIgnoreCase));
+                var model = Projects.FirstOrDefault(x => string.Equals(x.FullPath, project.Filename, StringComparison.CurrentCultureIgnoreCase));
                 if (model == null)
                     model = new ProjectModel(project);
                 if (model != null)

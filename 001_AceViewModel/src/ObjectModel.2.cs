@@ -14,8 +14,22 @@ using System.Windows.Input;
 
 namespace Ace.ViewModel
 {
-    public partial class ObjectModel<T> : ModelBase<T>, IObjectModel where T : IObject
+    public partial class ObjectModel<T> : ModelBase<T>, IObjectModel, ITag where T : IObject
     {
+        public ObjectModel(T obj, GraphicModel parent)
+            : base(obj)
+        {
+            Parent = parent;
+            Position = new PointModel(obj.Position);
+            Rotation = new PointModel(obj.Rotation);
+            Scale = new PointModel(obj.Scale);
+            Position.PropertyChanged += OnSubPropertyChanged;
+            Rotation.PropertyChanged += OnSubPropertyChanged;
+            Scale.PropertyChanged += OnSubPropertyChanged;
+            UpdateTagCommand = new DelegateCommand(UpdateTag, false);
+            CheckTag();
+        }
+
         /// <summary>
         /// Tag check state; CheckTag sets HasValidTag and RecommendedTag, and the valid lists only
         /// start a recheck.

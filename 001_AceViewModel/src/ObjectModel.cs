@@ -25,9 +25,7 @@ namespace Ace.ViewModel
             set
             {
                 BackingStore.Text = value;
-                // The notification names "Text", but the property is called Contents, so a binding
-                // to Contents does not receive this change.
-                NotifyPropertyChanged("Text");
+                NotifyPropertyChanged("Contents");
             }
         }
         #endregion // Public Properties

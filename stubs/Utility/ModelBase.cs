@@ -1,0 +1,96 @@
+// Stand-in for the maker's RMUtility library: the view-model base classes.
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Serialization;
+using BLSoft;
+
+namespace RMUtility.ViewModel
+{
+    public abstract class ModelBase : INotifyPropertyChanged
+    {
+        static readonly object QueueLock = new object();
+        static Task Queue = Task.CompletedTask;
+        readonly SynchronizationContext _Context = SynchronizationContext.Current;
+        int _Refreshing;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public void NotifyPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        protected virtual void DoRefresh() { }
+
+        /// <summary>
+        /// Runs DoRefresh and then the callback. A refresh asked for while this model is refreshing is dropped.
+        /// </summary>
+        public void Refresh(Action callback, bool async)
+        {
+            if (_Refreshing != 0) return;
+            if (async) QueueTask(() => RunRefresh(callback));
+            else RunRefresh(callback);
+        }
+
+        void RunRefresh(Action callback)
+        {
+            if (Interlocked.CompareExchange(ref _Refreshing, 1, 0) != 0) return;
+            try { DoRefresh(); }
+            finally { _Refreshing = 0; }
+            callback?.Invoke();
+        }
+
+        /// <summary>
+        /// Runs the work on the context that was current when the model was made, or inline where there was none.
+        /// </summary>
+        public void InvokeAction(Action action)
+        {
+            InvokeAction<object>(() => { action(); return null; });
+        }
+
+        public T InvokeAction<T>(Func<T> func)
+        {
+            if (_Context == null) return func();
+            T result = default(T);
+            _Context.Send(x => result = func(), null);
+            return result;
+        }
+
+        /// <summary>
+        /// Runs the work in the background, one at a time, in the order queued; a failure is logged.
+        /// </summary>
+        public static void QueueTask(Action work)
+        {
+            lock (QueueLock)
+            {
+                Queue = Queue.ContinueWith(x =>
+                {
+                    try { work(); }
+                    catch (Exception e) { ErrorLog.Log(ErrorLogType.Error, e.ToString()); }
+                }, TaskScheduler.Default);
+            }
+        }
+    }
+
+    public abstract class ModelBase<T> : ModelBase
+    {
+        public ModelBase(T data)
+        {
+            BackingStore = data;
+        }
+
+        /// <summary>
+        /// Reads the backing store from an XML file.
+        /// </summary>
+        public ModelBase(string filename)
+        {
+            using (var stream = File.OpenRead(filename))
+                BackingStore = (T)new XmlSerializer(typeof(T)).Deserialize(stream);
+        }
+
+        public T BackingStore { get; protected set; }
+    }
+}

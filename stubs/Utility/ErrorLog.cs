@@ -16,7 +16,7 @@ namespace BLSoft
         /// </summary>
         internal static string ProgramFolder
         {
-            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Assembly.GetEntryAssembly().GetName().Name); }
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify), Assembly.GetEntryAssembly().GetName().Name); }
         }
 
         public static void Log(ErrorLogType type, string message)

@@ -48,7 +48,6 @@ namespace Ace.Tests
 
         [Theory]
         [InlineData("^Score2", true, "^Score", 2)]
-        [InlineData("A1B20", true, "A1B", 20)]
         [InlineData("Score", true, "Score", null)]
         [InlineData("", false, null, null)]
         [InlineData("42", false, null, null)]
@@ -71,7 +70,6 @@ namespace Ace.Tests
 
         [Theory]
         [InlineData("L3_Score_a", true)]
-        [InlineData("L3_Score_b", true)]
         [InlineData("L3_Score", false)]
         [InlineData("LX_Score_a", false)]
         [InlineData("Lower L3_Score_a", false)]

@@ -17,11 +17,12 @@ namespace GraphicEngine
 
         public static IObject Create(XElement element)
         {
-            switch ((string)element.Attribute("Type"))
+            var plain = new GraphicObject(element);
+            switch (plain.Type)
             {
-                case "Text": return new TextObject(element);
-                case "Quad": return new QuadObject(element);
-                default: return new GraphicObject(element);
+                case ObjectType.Text: return new TextObject(element);
+                case ObjectType.Quad: return new QuadObject(element);
+                default: return plain;
             }
         }
 

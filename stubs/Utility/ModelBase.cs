@@ -13,8 +13,13 @@ namespace RMUtility.ViewModel
     {
         static readonly object QueueLock = new object();
         static Task Queue = Task.CompletedTask;
-        readonly SynchronizationContext _Context = SynchronizationContext.Current;
+        static SynchronizationContext Context;
         int _Refreshing;
+
+        protected ModelBase()
+        {
+            Interlocked.CompareExchange(ref Context, SynchronizationContext.Current, null);
+        }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -44,7 +49,7 @@ namespace RMUtility.ViewModel
         }
 
         /// <summary>
-        /// Runs the work on the context that was current when the model was made, or inline where there was none.
+        /// Runs the work on the window's context: the first one that was current when a model was made, or inline where none was.
         /// </summary>
         public void InvokeAction(Action action)
         {
@@ -53,9 +58,9 @@ namespace RMUtility.ViewModel
 
         public T InvokeAction<T>(Func<T> func)
         {
-            if (_Context == null) return func();
+            if (Context == null) return func();
             T result = default(T);
-            _Context.Send(x => result = func(), null);
+            Context.Send(x => result = func(), null);
             return result;
         }
 

@@ -1,7 +1,6 @@
 // Plain stand-in for the graphics engine, which is a host program that is not rebuilt: a project and its
 // graphics over a plain XML file, <Project><Graphic ...><Object Type="Text" .../></Graphic></Project>.
 // Every change goes straight into the document, so a save writes the project as it now stands.
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

@@ -1,6 +1,7 @@
 namespace XPression
 {
     using System;
+    using System.Reflection;
     using System.Collections;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
@@ -213,7 +214,7 @@ namespace XPression
 
         public void Dispose()
         {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

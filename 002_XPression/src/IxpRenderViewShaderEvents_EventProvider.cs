@@ -1,6 +1,7 @@
 namespace XPression
 {
     using System;
+    using System.Reflection;
     using System.Collections;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
@@ -69,7 +70,7 @@ namespace XPression
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

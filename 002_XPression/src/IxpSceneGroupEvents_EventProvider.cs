@@ -1,6 +1,7 @@
 namespace XPression
 {
     using System;
+    using System.Reflection;
     using System.Runtime.InteropServices.ComTypes;
     using System.Collections;
     using System.Runtime.InteropServices;
@@ -140,7 +141,7 @@ namespace XPression
 
         public void Dispose()
         {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -1,5 +1,6 @@
 namespace XPression {
     using System;
+    using System.Reflection;
     using System.Runtime.InteropServices;
 
     /// <summary>
@@ -155,7 +156,7 @@ namespace XPression {
         /// second time on this object.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -279,7 +280,7 @@ namespace XPression {
         }
         
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -467,7 +468,7 @@ namespace XPression {
         }
         
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -526,7 +527,7 @@ namespace XPression {
         }
         
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -646,7 +647,7 @@ namespace XPression {
         }
         
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -704,7 +705,7 @@ namespace XPression {
         }
         
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -759,7 +760,7 @@ namespace XPression {
         }
         
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -817,7 +818,7 @@ namespace XPression {
         }
         
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -872,7 +873,7 @@ namespace XPression {
         }
         
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -929,7 +930,7 @@ namespace XPression {
         }
         
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -2,6 +2,7 @@ namespace XPression
 {
     using System.Runtime.InteropServices;
     using System;
+    using System.Reflection;
     
     
     /// <summary>
@@ -74,7 +75,7 @@ namespace XPression
         
         public void Dispose()
         {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             // Cleanup already ran, so the finalizer must not repeat it.
             System.GC.SuppressFinalize(this);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Collections;
 using System.Runtime.InteropServices;
 using System.Security;
@@ -67,7 +68,7 @@ namespace XPression
     {
       // Runs the Finalize cleanup now. SuppressFinalize then stops the GC from running it a second
       // time for this instance.
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }
@@ -136,7 +137,7 @@ namespace XPression
 
     public void Dispose()
     {
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }
@@ -300,7 +301,7 @@ namespace XPression
 
     public void Dispose()
     {
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }
@@ -361,7 +362,7 @@ namespace XPression
 
     public void Dispose()
     {
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }
@@ -422,7 +423,7 @@ namespace XPression
 
     public void Dispose()
     {
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }
@@ -483,7 +484,7 @@ namespace XPression
 
     public void Dispose()
     {
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }
@@ -544,7 +545,7 @@ namespace XPression
 
     public void Dispose()
     {
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }
@@ -756,7 +757,7 @@ namespace XPression
 
     public void Dispose()
     {
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }
@@ -817,7 +818,7 @@ namespace XPression
 
     public void Dispose()
     {
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }
@@ -878,7 +879,7 @@ namespace XPression
 
     public void Dispose()
     {
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }
@@ -939,7 +940,7 @@ namespace XPression
 
     public void Dispose()
     {
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }
@@ -1000,7 +1001,7 @@ namespace XPression
 
     public void Dispose()
     {
-      Finalize();
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Xml.Linq;
+using Ace.ProductSDK;
 using Ace.ViewModel;
 using RMUtility.Collections;
 using RMUtility.ViewModel;
@@ -99,10 +100,12 @@ namespace Ace.Tests
             graphic.DataCount = 12;
             graphic.PopCount = 3;
             graphic.Zone = "Full screen";
+            graphic.SupportedTemplate = new Template { TemplatePrefix = "L3_" };
+            WaitForQueue();
             MainWindowWithoutView().SaveProject(project);
 
             ApplicationState.GraphicManager.LoadProject(file, false);
-            var saved = new ProjectModel(ApplicationState.GraphicManager.Projects.Single()).LoadGraphic("Table");
+            var saved = new ProjectModel(ApplicationState.GraphicManager.Projects.Single()).LoadGraphic("L3_Table");
             Assert.Equal((12, 3, "Full screen", "2"), (saved.DataCount, saved.PopCount, saved.Zone, saved.Id));
         }
     }

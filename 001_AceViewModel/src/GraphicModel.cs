@@ -110,6 +110,7 @@ namespace Ace.ViewModel
                 {
                     this.Name = string.Format(@"{0}{1}{2}", value.TemplatePrefix, shortName, value.TemplateSuffix);
                 }
+                if (_SupportedTemplates == null) _SupportedTemplates = new ObservableCollection<Template>();
                 SupportedTemplates.Clear();
                 SupportedTemplates.Add(value);
                 NotifyPropertyChanged("SupportedTemplate");

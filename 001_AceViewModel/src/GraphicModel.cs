@@ -87,21 +87,21 @@ namespace Ace.ViewModel
             {
                 // The old template is read before the list is cleared, so its affixes can be
                 // stripped from the name.
-                Template temp = SupportedTemplate;
+                Template oldTemplate = SupportedTemplate;
                 string shortName = Name;
 
-                if (temp != null)
+                if (oldTemplate != null)
                 {
-                    if (!string.IsNullOrEmpty(temp.TemplatePrefix))
+                    if (!string.IsNullOrEmpty(oldTemplate.TemplatePrefix))
                     {
                         // Prefix and suffix are used as regular expressions, not literal text. For
                         // example, prefix "L3_" on "L3_Score" leaves "Score" before the new
                         // affixes go on.
-                        shortName = Regex.Replace(shortName, string.Format(@"^{0}", temp.TemplatePrefix), string.Empty);
+                        shortName = Regex.Replace(shortName, string.Format(@"^{0}", oldTemplate.TemplatePrefix), string.Empty);
                     }
-                    if (!string.IsNullOrEmpty(temp.TemplateSuffix))
+                    if (!string.IsNullOrEmpty(oldTemplate.TemplateSuffix))
                     {
-                        shortName = Regex.Replace(shortName, string.Format(@"{0}$", temp.TemplateSuffix), string.Empty);
+                        shortName = Regex.Replace(shortName, string.Format(@"{0}$", oldTemplate.TemplateSuffix), string.Empty);
                     }
                 }
                 // A null value keeps the current name but still replaces the list with a single
@@ -208,26 +208,26 @@ namespace Ace.ViewModel
 
             foreach(IObject obj in BackingStore.Objects)
             {
-                IObjectModel t = null;
+                IObjectModel model = null;
                 // Only text, quad and group objects get models; any other type is left out of
                 // Objects.
                 switch (obj.Type)
                 {
-                    case ObjectType.Text: t = new TextObjectModel(obj as ITextObject, this); break;
-                    case ObjectType.Quad: t = new QuadObjectModel(obj as IQuadObject, this); break;
-                    case ObjectType.Group: t = new ObjectModel<IObject>(obj, this); break;
+                    case ObjectType.Text: model = new TextObjectModel(obj as ITextObject, this); break;
+                    case ObjectType.Quad: model = new QuadObjectModel(obj as IQuadObject, this); break;
+                    case ObjectType.Group: model = new ObjectModel<IObject>(obj, this); break;
                 }
-                if (t != null)
+                if (model != null)
                 {
                     // The per-type tag names built here are collected but not stored anywhere.
-                    var vt = tags.Where(x => x.Type == t.Type).ToList();
+                    var typeTags = tags.Where(x => x.Type == model.Type).ToList();
                     List<string> names = new List<string>();
 
-                    foreach (Tag tag in vt)
+                    foreach (Tag tag in typeTags)
                     {
                         names.Add(tag.Name);
                     }
-                    objects.Add(t);
+                    objects.Add(model);
                 }
             }
 
@@ -289,11 +289,11 @@ namespace Ace.ViewModel
             if (AvailableTagView != null) AvailableTagView.Refresh();
         }
 
-        private bool IsTaggedObject(IObjectModel t)
+        private bool IsTaggedObject(IObjectModel model)
         {
             // Throws if AvailableTags has not been set yet, since it starts out null until the
             // first refresh.
-            return AvailableTags.Any(x => string.Equals(t.Name, x.Name, StringComparison.CurrentCultureIgnoreCase));
+            return AvailableTags.Any(x => string.Equals(model.Name, x.Name, StringComparison.CurrentCultureIgnoreCase));
         }
 
         bool _ShowAllObjects = true;

@@ -222,7 +222,7 @@ internal sealed class IxpEngineEvents_EventProvider : XPression.IxpEngineEvents_
         this.m_ConnectionPointContainer.FindConnectionPoint(ref aGuid, out pCP);
 
 		// Store the resulting connection point
-		this.m_ConnectionPoint = pCP as System.Runtime.InteropServices.ComTypes.IConnectionPoint;
+		this.m_ConnectionPoint = pCP;
 
 		this.m_aEventSinkHelpers = new ArrayList() ;
 	}

@@ -82,7 +82,7 @@ namespace XPression
                 0xca
             });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

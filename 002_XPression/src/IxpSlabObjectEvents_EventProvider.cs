@@ -30,7 +30,7 @@ internal sealed class IxpSlabObjectEvents_EventProvider : XPression.IxpSlabObjec
         this.m_ConnectionPointContainer.FindConnectionPoint(ref aGuid, out pCP);
 
 		// Store the resulting connection point
-		this.m_ConnectionPoint = pCP as System.Runtime.InteropServices.ComTypes.IConnectionPoint;
+		this.m_ConnectionPoint = pCP;
 
 		// The list is recreated on each lookup, tying the sinks to the current connection point.
 		this.m_aEventSinkHelpers = new ArrayList() ;

@@ -30,7 +30,7 @@ internal sealed class IxpTextListWidgetEvents_EventProvider : XPression.IxpTextL
         this.m_ConnectionPointContainer.FindConnectionPoint(ref aGuid, out pCP);
 
 		// Store the resulting connection point
-		this.m_ConnectionPoint = pCP as System.Runtime.InteropServices.ComTypes.IConnectionPoint;
+		this.m_ConnectionPoint = pCP;
 
 		// A fresh sink list comes with every lookup, so sinks belong to the connection point they
 		// were advised on.

@@ -23,7 +23,7 @@ namespace XPression
                 // surfaces as an exception. m_ConnectionPoint then stays null, and the next add
                 // tries again.
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 // Init only runs while m_ConnectionPoint is null, and the list is null then as
                 // well, so replacing it never discards live helpers.
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -158,7 +158,7 @@ namespace XPression
                 // providers' IDs.
                 System.Guid tmp_guid = new System.Guid(new byte[] { 0x86, 0x8d, 0xe2, 0x4d, 0xd7, 0xd3, 0x41, 0x42, 0x8c, 0x1e, 0xb9, 0x7c, 0x3f, 0x45, 0x2d, 0x35 });
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }
@@ -203,7 +203,7 @@ namespace XPression
                 // implements.
                 System.Guid tmp_guid = new System.Guid(new byte[] { 0xf2, 0x93, 0xf2, 0x13, 0x13, 0xfd, 0x9f, 0x40, 0x85, 0x30, 0xcd, 0x59, 0xde, 0x4e, 0x2e, 0x86 });
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }
@@ -245,7 +245,7 @@ namespace XPression
                 // The ID must name the event interface IxpCubeObjectEvents_SinkHelper implements.
                 System.Guid tmp_guid = new System.Guid(new byte[] { 0x47, 0x58, 0xf9, 0xff, 0x95, 0x95, 0xa5, 0x48, 0x8b, 0x18, 0x6a, 0x5e, 0xf8, 0xa1, 0x85, 0x67 });
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }
@@ -309,7 +309,7 @@ namespace XPression
                 // because both export events share this one connection point.
                 System.Guid tmp_guid = new System.Guid(new byte[] { 0x0f, 0x7f, 0xe9, 0x38, 0x5b, 0xd8, 0x64, 0x4d, 0xb2, 0x6e, 0x83, 0xa9, 0x09, 0x01, 0x3d, 0x1c });
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }
@@ -471,7 +471,7 @@ namespace XPression
                 // The ID must name the event interface IxpGPIBoardEvents_SinkHelper implements.
                 System.Guid tmp_guid = new System.Guid(new byte[] { 0x5a, 0x02, 0x49, 0x0a, 0x37, 0x36, 0x22, 0x4e, 0x8f, 0x81, 0x1d, 0x5a, 0x75, 0x4c, 0x6c, 0xb5 });
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }
@@ -524,7 +524,7 @@ namespace XPression
                 // The ID must name the event interface IxpSequencerEvents_SinkHelper implements.
                 System.Guid tmp_guid = new System.Guid(new byte[] { 0x20, 0xe3, 0xab, 0xd8, 0x5a, 0x25, 0x50, 0x40, 0xbf, 0xcf, 0x61, 0x41, 0x5b, 0x96, 0xa1, 0x3b });
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }
@@ -626,7 +626,7 @@ namespace XPression
                 // implements.
                 System.Guid tmp_guid = new System.Guid(new byte[] { 0x16, 0x7a, 0x95, 0xcd, 0xd3, 0x4b, 0xb5, 0x4c, 0xa2, 0xb4, 0xc6, 0x12, 0x6e, 0x1d, 0x8a, 0xc5 });
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }
@@ -669,7 +669,7 @@ namespace XPression
                 // implements.
                 System.Guid tmp_guid = new System.Guid(new byte[] { 0xe8, 0x29, 0xb4, 0xd4, 0x9d, 0x7e, 0x8c, 0x47, 0xb7, 0x2f, 0x2f, 0x32, 0xee, 0x0a, 0xdb, 0x2d });
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }
@@ -712,7 +712,7 @@ namespace XPression
                 // implements.
                 System.Guid tmp_guid = new System.Guid(new byte[] { 0x4e, 0x2f, 0x23, 0x7d, 0x2e, 0x25, 0xa7, 0x42, 0x95, 0xd7, 0xef, 0x14, 0xbb, 0x47, 0x11, 0x49 });
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }
@@ -754,7 +754,7 @@ namespace XPression
                 // The ID must name the event interface IxpFontEvents_SinkHelper implements.
                 System.Guid tmp_guid = new System.Guid(new byte[] { 0x75, 0x44, 0x14, 0x76, 0x25, 0xbf, 0x2e, 0x42, 0xa7, 0xe0, 0x1c, 0xe0, 0x93, 0x87, 0xba, 0xe2 });
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }
@@ -796,7 +796,7 @@ namespace XPression
                 // The ID must name the event interface IxpBaseObjectEvents_SinkHelper implements.
                 System.Guid tmp_guid = new System.Guid(new byte[] { 0x9f, 0xa0, 0xe6, 0x9e, 0x17, 0x1c, 0xb3, 0x4d, 0xb5, 0x0e, 0x6d, 0xb4, 0x37, 0x0d, 0x98, 0x12 });
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+                m_ConnectionPoint = pConnectionPoint;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }

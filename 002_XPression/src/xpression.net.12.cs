@@ -59,7 +59,7 @@ namespace XPression
             // Asks the component for the connection point of the event interface identified by g;
             // the result is kept for the life of the provider.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -9,8 +9,8 @@ namespace XPression {
     [System.Runtime.InteropServices.GuidAttribute("3E570795-4BA8-413C-B656-5D026309D53F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IxpEngineEvents {
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace XPression {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("7A5FDB52-1C40-42AE-9A84-26496715D749")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     public interface IxpEngine {
         

@@ -13,7 +13,7 @@ namespace XPression
     /// </summary>
     [Guid("4119F852-EE1A-480E-8FC2-3F2C13B09421")]
     [SuppressUnmanagedCodeSecurity]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IxpEventMarkerObject : IxpBaseObject
     {
@@ -173,10 +173,10 @@ namespace XPression
     /// Dispinterface for events raised by the engine; the DispIds 0xc9 and 0xca must match the
     /// source interface or handlers never fire.
     /// </summary>
-    [TypeLibType((short) 0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("2CEE2D55-8BDA-4B28-8A10-D3974C31ADC8")]
     [SuppressUnmanagedCodeSecurity]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IxpEventMarkerObjectEvents
     {

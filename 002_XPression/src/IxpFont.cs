@@ -12,7 +12,7 @@ namespace XPression
     /// </summary>
     [Guid("1228A6DC-4E48-43C7-B328-2F14C56F8167")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [SuppressUnmanagedCodeSecurity]
     public interface IxpFont
     {
@@ -45,7 +45,7 @@ namespace XPression
     }
 
     [Guid("79DB0F4B-53E7-4010-851D-ADF9A30BED58")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [SuppressUnmanagedCodeSecurity]
     [ComImport]
     public interface IxpFontLayerAttrib

@@ -12,7 +12,7 @@ namespace XPression
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
     [Guid("D02EB984-1417-4C4D-979D-38FD44D86250")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IxpGPIBoard
     {

@@ -11,7 +11,7 @@ namespace XPression
     /// interfaces here.
     /// </summary>
     [Guid("83D5C8DD-BC13-41EC-A529-9B511B68D786")]
-    [TypeLibType((short) 0x1050)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [SuppressUnmanagedCodeSecurity]
     public interface IxpGlobal

@@ -13,7 +13,7 @@ namespace XPression
     [ComImport]
     [Guid("388AFBC2-4938-4E57-8959-191F4010FC30")]
     [SuppressUnmanagedCodeSecurity]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IxpGradientBrush : IxpBaseBrush
     {
         [DispId(0x12d)]

@@ -11,7 +11,7 @@ namespace XPression
     /// </summary>
     [Guid("13F5D8D3-FDBA-4E11-A5FC-AE3624511D84")]
     [SuppressUnmanagedCodeSecurity]
-    [TypeLibType((short) 4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IxpInputFrameBuffer
     {

@@ -13,7 +13,7 @@ namespace XPression
     [SuppressUnmanagedCodeSecurity]
     [Guid("BC099896-7BEF-463D-9D2F-74B9A90823F1")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IxpLinesObject
     {
         [DispId(0x191)]

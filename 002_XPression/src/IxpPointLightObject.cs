@@ -10,7 +10,7 @@ namespace XPression
     /// must match the engine's type library. Changing an ID or a parameter order binds the call to
     /// a different member.
     /// </summary>
-    [ComImport, Guid("203161A8-6108-4AEC-A4A5-3065F41E7989"), SuppressUnmanagedCodeSecurity, TypeLibType((short) 0x1040)]
+    [ComImport, Guid("203161A8-6108-4AEC-A4A5-3065F41E7989"), SuppressUnmanagedCodeSecurity, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IxpPointLightObject : IxpBaseLightObject
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace XPression
     /// <summary>
     /// A 2D point list. Points are kept in insertion order and read back by that index.
     /// </summary>
-    [ComImport, Guid("1D1E5F5E-0976-474E-AB8F-CFDE9EB7743F"), TypeLibType((short) 0x1040), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("1D1E5F5E-0976-474E-AB8F-CFDE9EB7743F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IxpPointList
     {
         [DispId(0xc9)]

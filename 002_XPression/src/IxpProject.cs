@@ -9,7 +9,7 @@ namespace XPression
     /// Project-level access to scenes, materials, fonts, widgets and audio. Lookups report failure
     /// through the bool result, not exceptions, so check it before using an out value.
     /// </summary>
-    [ComImport, Guid("7D1467D2-C626-4A29-A293-85BC026C7B08"), SuppressUnmanagedCodeSecurity, TypeLibType((short) 0x1040)]
+    [ComImport, Guid("7D1467D2-C626-4A29-A293-85BC026C7B08"), SuppressUnmanagedCodeSecurity, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IxpProject
     {
         [DispId(0xc9)]

@@ -13,7 +13,7 @@ namespace XPression
   /// </summary>
   [ComImport]
   [SuppressUnmanagedCodeSecurity]
-  [TypeLibType((short) 4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("714BFE0D-7387-4D86-B08E-4CD26C5F5CAC")]
   public interface IxpSpotLightObject : IxpBaseLightObject
   {

@@ -12,7 +12,7 @@ namespace XPression
   [ComImport]
   [SuppressUnmanagedCodeSecurity]
   [Guid("E7FDC4F4-1CC2-4F3C-AF35-FFEFF265735E")]
-  [TypeLibType((short) 4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IxpTakeItem : IxpBaseTakeItem
   {
     [DispId(201)]

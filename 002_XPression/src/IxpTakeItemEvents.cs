@@ -13,7 +13,7 @@ namespace XPression
   [ComImport]
   [Guid("983A71DB-8468-4CAA-A98D-A931BEAD0965")]
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-  [TypeLibType((short) 4096)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
   [SuppressUnmanagedCodeSecurity]
   public interface IxpTakeItemEvents
   {

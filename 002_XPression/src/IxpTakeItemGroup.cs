@@ -10,7 +10,7 @@ namespace XPression
   /// members.
   /// </summary>
   [ComImport]
-  [TypeLibType((short) 4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [SuppressUnmanagedCodeSecurity]
   [Guid("3D64C132-0CEF-4801-ABA9-8E6726C562E3")]
   public interface IxpTakeItemGroup : IxpBaseTakeItem

@@ -11,7 +11,7 @@ namespace XPression
   /// </summary>
   [ComImport]
   [SuppressUnmanagedCodeSecurity]
-  [TypeLibType((short) 4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("C265390F-D30D-4053-89C3-05122CBC84F7")]
   public interface IxpTessera
   {

@@ -11,7 +11,7 @@ namespace XPression
   /// </summary>
   [ComImport]
   [SuppressUnmanagedCodeSecurity]
-  [TypeLibType((short) 4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("AA336043-A607-4919-A476-027375DEB380")]
   public interface IxpTextListWidget
   {

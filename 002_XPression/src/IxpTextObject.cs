@@ -10,7 +10,7 @@ namespace XPression
     /// GUID and the DispId on each member, so those values must stay as they are. Security-stack
     /// checks are suppressed for these calls.
     /// </summary>
-    [ComImport, Guid("A64CFD48-EC26-4C6F-8D7C-78F2B9F211C0"), SuppressUnmanagedCodeSecurity, TypeLibType((short) 0x1040)]
+    [ComImport, Guid("A64CFD48-EC26-4C6F-8D7C-78F2B9F211C0"), SuppressUnmanagedCodeSecurity, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IxpTextObject : IxpTexturedObject
     {
         [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,7 +6,7 @@ namespace XPression
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1DD53A74-3A4E-4FB5-A6FB-B537787BA6CA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     public interface IxpCubeObject : IxpTexturedObject
     {
@@ -204,7 +204,7 @@ namespace XPression
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("99F584A4-895D-475B-A96C-7E763F164CF8")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     public interface IxpCylinderObject : IxpTexturedObject
     {

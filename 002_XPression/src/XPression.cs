@@ -12,7 +12,7 @@ namespace XPression
 	/// </summary>
 	[ComImport()]
 	[Guid("665931D6-8AC4-4614-A9CD-FBFBC0BE5133")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IxpTexturedObject : IxpBaseObject
 	{
@@ -108,7 +108,7 @@ namespace XPression
 	
 	[ComImport()]
 	[Guid("E2DB67CE-9D8B-49D8-A848-F1609775ACAE")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IxpTimeCodeSource
 	{
@@ -136,9 +136,9 @@ namespace XPression
 	/// DispId, so a sink must keep DispIds 201 and 202.
 	/// </summary>
 	[ComImport()]
-	[TypeLibType((short)4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("8343965F-9ACF-436C-8E86-D1EF1AFB6581")]
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IxpTimeCodeSourceEvents
 	{

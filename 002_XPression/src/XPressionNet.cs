@@ -62,7 +62,7 @@ namespace XPression
     /// interface that backs IxpAPITextureShaderEvents_Event. SuppressUnmanagedCodeSecurity skips
     /// the per-call stack walk into native code.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("XPression.IxpAPITextureShaderEvents\0\0"), Guid("AA147C81-370C-4BA4-A93F-379F47F053F8"), TypeLibType((short) 2), SuppressUnmanagedCodeSecurity]
+    [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("XPression.IxpAPITextureShaderEvents\0\0"), Guid("AA147C81-370C-4BA4-A93F-379F47F053F8"), TypeLibType(TypeLibTypeFlags.FCanCreate), SuppressUnmanagedCodeSecurity]
     public class xpAPITextureShaderClass : IxpAPITextureShader, xpAPITextureShader, IxpAPITextureShaderEvents_Event
     {
         /// <summary>
@@ -163,7 +163,7 @@ namespace XPression
     /// This is the animation controller wrapper. The same COM rules apply: the GUIDs, the DispIds
     /// and the double-NUL event interface name must match the type library.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), SuppressUnmanagedCodeSecurity, ComSourceInterfaces("XPression.IxpAnimControllerEvents\0\0"), Guid("320F8F69-A5BF-49B7-899E-62A29C8322EF"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), SuppressUnmanagedCodeSecurity, ComSourceInterfaces("XPression.IxpAnimControllerEvents\0\0"), Guid("320F8F69-A5BF-49B7-899E-62A29C8322EF"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class xpAnimControllerClass : IxpAnimController, xpAnimController, IxpAnimControllerEvents_Event
     {
         /// <summary>

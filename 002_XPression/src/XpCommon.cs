@@ -13,7 +13,7 @@ namespace XPression
     [Guid("15C345DD-B98A-4774-8F84-F3BB520A3390")]
     [ComImport]
     [SuppressUnmanagedCodeSecurity]
-    [TypeLibType((short) 0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IxpSequencer
     {
         /// <summary>
@@ -85,7 +85,7 @@ namespace XPression
     /// InterfaceType 2 makes this a dispatch-only source interface. The engine raises events
     /// through IDispatch.Invoke with DispId 0xc9, so that number must not change.
     /// </summary>
-    [TypeLibType((short) 0x1000), ComImport, SuppressUnmanagedCodeSecurity, InterfaceType((short) 2), Guid("D8ABE320-255A-4050-BFCF-61415B96A13B")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, SuppressUnmanagedCodeSecurity, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("D8ABE320-255A-4050-BFCF-61415B96A13B")]
     public interface IxpSequencerEvents
     {
         [DispId(0xc9)]
@@ -103,7 +103,7 @@ namespace XPression
     /// <summary>
     /// Each transport command returns the engine's success flag rather than throwing on refusal.
     /// </summary>
-    [Guid("333EC160-3384-41B0-8691-BC8F3B7F6D26"), ComImport, SuppressUnmanagedCodeSecurity, TypeLibType((short) 0x1040)]
+    [Guid("333EC160-3384-41B0-8691-BC8F3B7F6D26"), ComImport, SuppressUnmanagedCodeSecurity, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IxpServerChannel
     {
         [DispId(0xc9)]
@@ -132,7 +132,7 @@ namespace XPression
         bool EjectPreview();
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("436DE3FA-51FF-4040-B25A-08E43A334F2B"), SuppressUnmanagedCodeSecurity]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("436DE3FA-51FF-4040-B25A-08E43A334F2B"), SuppressUnmanagedCodeSecurity]
     public interface IxpShaderTexture2D
     {
         [DispId(0xc9)]
@@ -140,7 +140,7 @@ namespace XPression
         bool SetFileName([In, MarshalAs(UnmanagedType.BStr)] string FileName);
     }
 
-    [ComImport, SuppressUnmanagedCodeSecurity, TypeLibType((short) 0x1040), Guid("E1808B3C-D33D-477D-931C-F4E7D2AD9EBE")]
+    [ComImport, SuppressUnmanagedCodeSecurity, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E1808B3C-D33D-477D-931C-F4E7D2AD9EBE")]
     public interface IxpSlabObject : IxpTexturedObject
     {
         [DispId(0xcc)]
@@ -267,7 +267,7 @@ namespace XPression
         void SetScaleRotXYZ([In] double ScaleX, [In] double ScaleY, [In] double ScaleZ, [In] double RotX, [In] double RotY, [In] double RotZ);
     }
 
-    [SuppressUnmanagedCodeSecurity, TypeLibType((short) 0x1040), ComImport, Guid("426ED33B-AB7E-429B-91B1-56EE4CB5E6AC")]
+    [SuppressUnmanagedCodeSecurity, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("426ED33B-AB7E-429B-91B1-56EE4CB5E6AC")]
     public interface IxpSolidBrush : IxpBaseBrush
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace XPression
 	[ComSourceInterfaces("XPression.IxpCubeObjectEvents\x00\x00")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("A18BC58B-3847-40EE-A085-D6A41D9F626C")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[SuppressUnmanagedCodeSecurity]
 	public class xpCubeObjectClass : IxpCubeObject, xpCubeObject, IxpCubeObjectEvents_Event
 	{

@@ -10,7 +10,7 @@ namespace XPression
     /// extern member to the native interface. With ClassInterface value 0 (None), no class
     /// interface is generated, so callers reach it only through the listed interfaces.
     /// </summary>
-    [SuppressUnmanagedCodeSecurity, ClassInterface((short) 0), ComImport, Guid("447463D7-BCE9-4D0C-AFD2-3AC8702CA295")]
+    [SuppressUnmanagedCodeSecurity, ClassInterface(ClassInterfaceType.None), ComImport, Guid("447463D7-BCE9-4D0C-AFD2-3AC8702CA295")]
     public class xpAttributeClass : IxpAttribute, xpAttribute
     {
         /// <summary>

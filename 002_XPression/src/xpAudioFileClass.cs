@@ -9,7 +9,7 @@ namespace XPression
     /// Only the TypeLibType value and the listed interfaces are declared here. Calls go straight to
     /// native code with no managed logic in between.
     /// </summary>
-    [ComImport, SuppressUnmanagedCodeSecurity, ClassInterface((short) 0), TypeLibType((short) 2), Guid("475DA46A-2A1A-4757-A79F-F6960D75CCDC")]
+    [ComImport, SuppressUnmanagedCodeSecurity, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("475DA46A-2A1A-4757-A79F-F6960D75CCDC")]
     public class xpAudioFileClass : IxpAudioFile, xpAudioFile
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace XPression
     /// IxpBaseLightObjectEvents_Event. SuppressUnmanagedCodeSecurity skips the stack walk on every
     /// call into native code.
     /// </summary>
-    [TypeLibType((short) 2), Guid("8650ED02-C5B0-4CEF-BDE4-263B95305808"), ClassInterface((short) 0), ComSourceInterfaces("XPression.IxpBaseLightObjectEvents\0\0"), SuppressUnmanagedCodeSecurity, ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8650ED02-C5B0-4CEF-BDE4-263B95305808"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("XPression.IxpBaseLightObjectEvents\0\0"), SuppressUnmanagedCodeSecurity, ComImport]
     public class xpBaseLightObjectClass : IxpBaseLightObject, xpBaseLightObject, IxpBaseLightObjectEvents_Event
     {
         /// <summary>

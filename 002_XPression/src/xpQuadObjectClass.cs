@@ -14,9 +14,9 @@ namespace XPression
     [System.Runtime.InteropServices.Guid("600B1BC6-F8E9-4C81-8CA6-F3550D0210E7")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfaces("XPression.IxpQuadObjectEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class xpQuadObjectClass : IxpQuadObject, xpQuadObject, IxpQuadObjectEvents_Event
     {
         

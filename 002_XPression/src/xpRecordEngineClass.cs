@@ -7,9 +7,9 @@ namespace XPression
     [System.Runtime.InteropServices.Guid("011CA0FB-5855-4AD5-821C-90130B62D201")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfaces("XPression.IxpRecordEngineEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class xpRecordEngineClass : IxpRecordEngine, xpRecordEngine, IxpRecordEngineEvents_Event
     {
         /// <summary>

@@ -7,9 +7,9 @@ namespace XPression
     [System.Runtime.InteropServices.Guid("47286485-5C18-42AA-BD13-AE7A7E00BA89")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfaces("XPression.IxpRecordLineEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class xpRecordLineClass : IxpRecordLine, xpRecordLine, IxpRecordLineEvents_Event
     {
         

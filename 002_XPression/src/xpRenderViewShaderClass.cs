@@ -7,9 +7,9 @@ namespace XPression
     [System.Runtime.InteropServices.Guid("2A2D731A-F767-4883-83BC-3578069E13C0")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfaces("XPression.IxpRenderViewShaderEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class xpRenderViewShaderClass : IxpRenderViewShader, xpRenderViewShader, IxpRenderViewShaderEvents_Event
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

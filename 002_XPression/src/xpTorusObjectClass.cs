@@ -10,8 +10,8 @@ namespace XPression
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("05C21693-AD06-478C-BB52-9FABBC063AA5")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("XPression.IxpTorusObjectEvents\0\0")]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public class xpTorusObjectClass : XPression.IxpTorusObject, XPression.xpTorusObject, XPression.IxpTorusObjectEvents_Event

@@ -6,8 +6,8 @@ namespace XPression
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("3C5AE2FD-FF30-4051-9386-F95EE731A050")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public class xpTransitionClass : XPression.IxpTransition, XPression.xpTransition
     {

@@ -6,8 +6,8 @@ namespace XPression
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("C4352BD7-E523-4D27-9182-CFA8DDADFBEC")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public class xpTransitionFactoryClass : XPression.IxpTransitionFactory, XPression.xpTransitionFactory
     {

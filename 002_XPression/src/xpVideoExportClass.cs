@@ -7,8 +7,8 @@ namespace XPression
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("48E697FE-899A-4D99-9FF2-59FBEF29252C")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("XPression.IxpVideoExportEvents\0\0")]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public class xpVideoExportClass : XPression.IxpVideoExport, XPression.xpVideoExport, XPression.IxpVideoExportEvents_Event

@@ -7,8 +7,8 @@ namespace XPression
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("6E5F7524-4B7C-467C-9242-12E2BDEF1840")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("XPression.IxpVideoShaderEvents\0\0")]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public class xpVideoShaderClass : XPression.IxpVideoShader, XPression.xpVideoShader, XPression.IxpVideoShaderEvents_Event

@@ -11,7 +11,7 @@ namespace XPression
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("313CF0C8-2F04-4A83-839E-075D70E89FE7")]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("XPression.IxpEngineEvents\0\0")]

@@ -6,8 +6,8 @@ namespace XPression
 	using System.Security;
 
 	// -- xpEventMarkerObjectClass --		
-	[TypeLibType((short) 2)]
-	[ClassInterface((short) 0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("XPression.IxpEventMarkerObjectEvents\0\0")]
 	[Guid("70EF870B-8549-4117-90FB-CE317B9E3800")]
 	[ComImport()]  
@@ -213,12 +213,12 @@ namespace XPression
 	}
 	
 	// -- xpFontClass --
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("5B58DB0C-22F8-4F5F-8B38-D5703D79B27E")]
 	[ComImport()]  
 	[SuppressUnmanagedCodeSecurity]
 	[ComSourceInterfaces("XPression.IxpFontEvents\0\0")]
-	[TypeLibType((short) 2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class xpFontClass : IxpFont, xpFont, IxpFontEvents_Event
 	{		
 		[DispId(210)]
@@ -257,11 +257,11 @@ namespace XPression
 	}
 		
 	// -- xpFontLayerAttribClass --
-	[TypeLibType((short) 2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("ECE41D53-2538-4292-965E-509841A8604E")]
 	[ComImport()]  
 	[SuppressUnmanagedCodeSecurity]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class xpFontLayerAttribClass : IxpFontLayerAttrib, xpFontLayerAttrib
 	{
 		[DispId(205)]
@@ -270,11 +270,11 @@ namespace XPression
 	}
 		
 	// -- xpGPIBoardClass --
-	[TypeLibType((short) 2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("CAB64A64-53C4-4D9A-9A69-F369E436A818")]
 	[ComImport()]  
 	[ComSourceInterfaces("XPression.IxpGPIBoardEvents\0\0")]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[SuppressUnmanagedCodeSecurity]
 	public class xpGPIBoardClass : 
 		IxpGPIBoard, xpGPIBoard, 
@@ -328,9 +328,9 @@ namespace XPression
 	// -- xpGlobalClass --
 	[Guid("1F1E613D-AABD-48B9-B432-1D101B279CAF")]
 	[ComImport()]  
-	[TypeLibType((short) 18)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FCanCreate)]
 	[SuppressUnmanagedCodeSecurity]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("XPression.IxpGlobalEvents\0\0")]
 	public class xpGlobalClass : IxpGlobal, xpGlobal, 
 		IxpGlobalEvents_Event
@@ -356,8 +356,8 @@ namespace XPression
 	[Guid("70EC802E-F243-4CAE-B4D0-88EBB6B91490")]
 	[ComImport()]  
 	[SuppressUnmanagedCodeSecurity]
-	[TypeLibType((short) 2)]
-	[ClassInterface((short) 0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class xpGradientBrushClass : IxpGradientBrush, xpGradientBrush
 	{
 		/// <summary>
@@ -389,8 +389,8 @@ namespace XPression
 	[Guid("405D8110-9638-4F95-B85D-2D142BE01313")]
 	[ComImport()]  
 	[SuppressUnmanagedCodeSecurity]
-	[ClassInterface((short) 0)]
-	[TypeLibType((short) 2)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class xpInputFrameBufferClass : 
 		IxpInputFrameBuffer, xpInputFrameBuffer, 
 		IxpInputFrameBufferEvents_Event

@@ -9,7 +9,7 @@ namespace XPression {
   /// </summary>
   [ComImport]
   [Guid ("0873818E-CBCC-49B2-9BC4-36D4438612C6")]
-  [TypeLibType (4160)]
+  [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [SuppressUnmanagedCodeSecurity]
   public interface IxpDatalinqKeys
   {

@@ -9,7 +9,7 @@ namespace XPression {
   /// </summary>
   [ComImport]
   [Guid ("E6F2921B-4D95-44DF-A958-3DEC9BD24489")]
-  [TypeLibType (4160)]
+  [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [SuppressUnmanagedCodeSecurity]
   public interface IxpDirLightObject : IxpBaseLightObject
   {

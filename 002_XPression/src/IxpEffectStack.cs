@@ -9,7 +9,7 @@ namespace XPression {
   /// </summary>
   [ComImport]
   [Guid ("D9B5B1EE-FDEF-4BD5-A530-28827B7D8DC1")]
-  [TypeLibType (4160)]
+  [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [SuppressUnmanagedCodeSecurity]
   public interface IxpEffectStack
   {

@@ -9,7 +9,7 @@ namespace XPression {
   /// </summary>
   [ComImport]
   [Guid ("5B75AC8C-D7BD-4619-ACB9-3EE4C6C65981")]
-  [TypeLibType (4160)]
+  [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [SuppressUnmanagedCodeSecurity]
   public interface IxpElement
   {
